@@ -1,0 +1,6 @@
+namespace Config
+{
+    enum dali_cmd_number
+    {
+    }
+}
